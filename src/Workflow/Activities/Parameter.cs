@@ -1,0 +1,16 @@
+namespace MIBERA.Workflow.Activities
+{
+    public enum ParameterType
+    {
+        FormData
+    }
+
+    public class Parameter
+    {
+        public string Name { get; set; }
+
+        public ParameterType Type { get; set; }
+
+        public string Value { get; set; }
+    }
+}
