@@ -62,10 +62,16 @@ namespace Workflow.Tests
             Assert.Equal(new Dictionary<string, bool> { { "JDOE", true }, { "NGREEN", false }, { "WJONES", false }, { "ABAKER", false } }, document.AssignedTo);
         }
 
-        [Fact]
-        public void RejectReturnsTheDocumentToTheInitiatorAndTerminates()
+        // A reject by ACARTER (product 4), by DBROWN (product 5) or, after two approvals, by YKING (product 6).
+        [Theory]
+        [InlineData("4", 0)]
+        [InlineData("5", 0)]
+        [InlineData("6", 2)]
+        public void RejectReturnsTheDocumentToTheInitiatorAndTerminates(string product, int approvals)
         {
-            Submit("ctrlProductlistValue", "4");
+            Submit("ctrlProductlistValue", product);
+            for (int i = 0; i < approvals; i++)
+                Approve();
             service.Reject(instanceId, document);
 
             Assert.Equal("terminated", ended);
@@ -82,18 +88,6 @@ namespace Workflow.Tests
             Approve();
             Assert.Equal(new Dictionary<string, bool> { { "JDOE", true }, { "ABAKER", false } }, document.AssignedTo);
             Assert.Equal("completed", ended);
-        }
-
-        [Fact]
-        public void RejectAtRejectDocumentActivity14GoesOn()
-        {
-            Submit("ctrlProductlistValue", "5");
-            Assert.Equal(new Dictionary<string, bool> { { "DBROWN", false } }, document.AssignedTo);
-            service.Reject(instanceId, document);
-
-            Assert.Null(ended);
-            Assert.Equal("Reject", document.Status);
-            Assert.Equal(new Dictionary<string, bool> { { "ACARTER", true }, { "HCLARK", false }, { "ABAKER", false }, { "WJONES", false } }, document.AssignedTo);
         }
 
         [Fact]

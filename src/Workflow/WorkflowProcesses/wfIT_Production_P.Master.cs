@@ -238,6 +238,10 @@ namespace MIBERA
 
         private ApproveDocumentActivity approveDocumentActivity9;
 
+        private TerminateActivity terminateActivity16;
+
+        private InitiatorActivity initiatorActivity16;
+
         private RejectDocumentActivity rejectDocumentActivity16;
 
         private ApproveDocumentActivity approveDocumentActivity16;
@@ -265,6 +269,10 @@ namespace MIBERA
         private RejectDocumentActivity rejectDocumentActivity10;
 
         private ApproveDocumentActivity approveDocumentActivity10;
+
+        private TerminateActivity terminateActivity14;
+
+        private InitiatorActivity initiatorActivity14;
 
         private RejectDocumentActivity rejectDocumentActivity14;
 
@@ -507,6 +515,8 @@ namespace MIBERA
             this.initiatorActivity11 = new MIBERA.Workflow.Activities.InitiatorActivity();
             this.rejectDocumentActivity9 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
             this.approveDocumentActivity9 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
+            this.terminateActivity16 = new System.Workflow.ComponentModel.TerminateActivity();
+            this.initiatorActivity16 = new MIBERA.Workflow.Activities.InitiatorActivity();
             this.rejectDocumentActivity16 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
             this.approveDocumentActivity16 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
             this.terminateActivity8 = new System.Workflow.ComponentModel.TerminateActivity();
@@ -521,6 +531,8 @@ namespace MIBERA
             this.initiatorActivity10 = new MIBERA.Workflow.Activities.InitiatorActivity();
             this.rejectDocumentActivity10 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
             this.approveDocumentActivity10 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
+            this.terminateActivity14 = new System.Workflow.ComponentModel.TerminateActivity();
+            this.initiatorActivity14 = new MIBERA.Workflow.Activities.InitiatorActivity();
             this.rejectDocumentActivity14 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
             this.approveDocumentActivity14 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
             this.terminateActivity1 = new System.Workflow.ComponentModel.TerminateActivity();
@@ -760,6 +772,14 @@ namespace MIBERA
             this.approveDocumentActivity9.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity9.Name = "approveDocumentActivity9";
 
+            // terminateActivity16
+
+            this.terminateActivity16.Name = "terminateActivity16";
+
+            // initiatorActivity16
+
+            this.initiatorActivity16.Name = "initiatorActivity16";
+
             // rejectDocumentActivity16
 
             this.rejectDocumentActivity16.ActionTitle = "Reject";
@@ -847,6 +867,14 @@ namespace MIBERA
             this.approveDocumentActivity10.EventName = "RaiseApproveDocumentWorkflowEvent";
             this.approveDocumentActivity10.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity10.Name = "approveDocumentActivity10";
+
+            // terminateActivity14
+
+            this.terminateActivity14.Name = "terminateActivity14";
+
+            // initiatorActivity14
+
+            this.initiatorActivity14.Name = "initiatorActivity14";
 
             // rejectDocumentActivity14
 
@@ -987,6 +1015,8 @@ namespace MIBERA
             // eventDrivenActivity32
 
             this.eventDrivenActivity32.Activities.Add(this.rejectDocumentActivity16);
+            this.eventDrivenActivity32.Activities.Add(this.initiatorActivity16);
+            this.eventDrivenActivity32.Activities.Add(this.terminateActivity16);
             this.eventDrivenActivity32.Name = "eventDrivenActivity32";
 
             // eventDrivenActivity31
@@ -1033,6 +1063,8 @@ namespace MIBERA
             // eventDrivenActivity28
 
             this.eventDrivenActivity28.Activities.Add(this.rejectDocumentActivity14);
+            this.eventDrivenActivity28.Activities.Add(this.initiatorActivity14);
+            this.eventDrivenActivity28.Activities.Add(this.terminateActivity14);
             this.eventDrivenActivity28.Name = "eventDrivenActivity28";
 
             // eventDrivenActivity27
