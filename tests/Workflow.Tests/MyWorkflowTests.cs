@@ -62,16 +62,16 @@ namespace Workflow.Tests
             Assert.Equal(new Dictionary<string, bool> { { "JDOE", true }, { "NGREEN", false }, { "WJONES", false }, { "ABAKER", false } }, document.AssignedTo);
         }
 
-        // A reject by ACARTER (product 4), by DBROWN (product 5) or, after two approvals, by YKING (product 6).
         [Theory]
-        [InlineData("4", 0)]
-        [InlineData("5", 0)]
-        [InlineData("6", 2)]
-        public void RejectReturnsTheDocumentToTheInitiatorAndTerminates(string product, int approvals)
+        [InlineData("4", 0, "ACARTER")]
+        [InlineData("5", 0, "DBROWN")]
+        [InlineData("6", 2, "YKING")]
+        public void RejectReturnsTheDocumentToTheInitiatorAndTerminates(string product, int approvals, string rejecter)
         {
             Submit("ctrlProductlistValue", product);
             for (int i = 0; i < approvals; i++)
                 Approve();
+            Assert.Contains(rejecter, document.AssignedTo.Keys);
             service.Reject(instanceId, document);
 
             Assert.Equal("terminated", ended);
